@@ -154,6 +154,7 @@ namespace MitsubishiSerial
         [InlineData("Tank", "900", "M1", "0", "many")]
         [InlineData("Tank", "900", "X1", "x0", "16")]
         [InlineData("Tank", "900", "M1", "m0", "16")]
+        [InlineData("Tank", "900", "X1", "-10", "8")]
         [InlineData("Tank", "900", "X1", "18", "16")]
         [InlineData("Tank", "900", "Y1", "9", "16")]
         [InlineData("Tank", "900", "Y1", "0", "2017")]

@@ -286,7 +286,7 @@ namespace MitsubishiSerial
 
                         if (key == "X" || key == "Y")
                         {
-                            if (!int.TryParse(from, out var from1))
+                            if (!ushort.TryParse(from, out var from1))
                             {
                                 MessageBox.Show("Error in Read Block Setting - " + key + @" Device. The From value must be a number.",
                                     "ATSCADA", MessageBoxButtons.OK, MessageBoxIcon.Warning);
