@@ -40,7 +40,7 @@ namespace MitsubishiSerial
         private CheckBox ckbX4;
         private TextBox txbToX4;
         private TextBox txbFromX4;
-        private CheckBox ckbX;
+        private CheckBox ckbX3;
         private TextBox txbToX3;
         private TextBox txbFromX3;
         private CheckBox ckbX2;
@@ -451,7 +451,7 @@ namespace MitsubishiSerial
             this.ckbX4 = new System.Windows.Forms.CheckBox();
             this.txbToX4 = new System.Windows.Forms.TextBox();
             this.txbFromX4 = new System.Windows.Forms.TextBox();
-            this.ckbX = new System.Windows.Forms.CheckBox();
+            this.ckbX3 = new System.Windows.Forms.CheckBox();
             this.txbToX3 = new System.Windows.Forms.TextBox();
             this.txbFromX3 = new System.Windows.Forms.TextBox();
             this.ckbX2 = new System.Windows.Forms.CheckBox();
@@ -668,7 +668,7 @@ namespace MitsubishiSerial
             this.tabX.Controls.Add(this.ckbX4);
             this.tabX.Controls.Add(this.txbToX4);
             this.tabX.Controls.Add(this.txbFromX4);
-            this.tabX.Controls.Add(this.ckbX);
+            this.tabX.Controls.Add(this.ckbX3);
             this.tabX.Controls.Add(this.txbToX3);
             this.tabX.Controls.Add(this.txbFromX3);
             this.tabX.Controls.Add(this.ckbX2);
@@ -894,14 +894,14 @@ namespace MitsubishiSerial
             this.txbFromX4.Text = "0";
             this.txbFromX4.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
-            // ckbX
+            // ckbX3
             // 
-            this.ckbX.AutoSize = true;
-            this.ckbX.Location = new System.Drawing.Point(6, 86);
-            this.ckbX.Name = "ckbX3";
-            this.ckbX.Size = new System.Drawing.Size(15, 14);
-            this.ckbX.TabIndex = 49;
-            this.ckbX.UseVisualStyleBackColor = true;
+            this.ckbX3.AutoSize = true;
+            this.ckbX3.Location = new System.Drawing.Point(6, 86);
+            this.ckbX3.Name = "ckbX3";
+            this.ckbX3.Size = new System.Drawing.Size(15, 14);
+            this.ckbX3.TabIndex = 49;
+            this.ckbX3.UseVisualStyleBackColor = true;
             // 
             // txbToX3
             // 
