@@ -274,8 +274,8 @@ namespace MitsubishiSerial
                         var key = ckb.Name.Remove(0, 3)[0].ToString();
                         var number = ckb.Name.Remove(0, 4);
 
-                        var from = (controlDictionary["txbFrom" + key + number] as TextBox).Text;
-                        var count = (controlDictionary["txbTo" + key + number] as TextBox).Text;
+                        var from = controlDictionary["txbFrom" + key + number].Text;
+                        var count = controlDictionary["txbTo" + key + number].Text;
 
                         if (!ushort.TryParse(count, out var tmp))
                         {
@@ -352,8 +352,8 @@ namespace MitsubishiSerial
                         var key = ckb.Name.Remove(0, 3)[0].ToString();
                         var number = ckb.Name.Remove(0, 4);
 
-                        var from = (controlDictionary["txbFrom" + key + number] as TextBox).Text;
-                        var to = (controlDictionary["txbTo" + key + number] as TextBox).Text;
+                        var from = controlDictionary["txbFrom" + key + number].Text;
+                        var to = controlDictionary["txbTo" + key + number].Text;
 
                         if (string.IsNullOrWhiteSpace(id))
                             id = $"{key}-{number}-{from?.Trim()?.ToUpper()}-{to?.Trim()?.ToUpper()}";
