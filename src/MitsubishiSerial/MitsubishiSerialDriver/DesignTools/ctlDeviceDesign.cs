@@ -383,9 +383,9 @@ namespace MitsubishiSerial
         {
             try
             {
-                if (e.KeyChar == 13)
+                if (e.KeyChar == (char)Keys.Enter)
                     BtnOk_Click(null, null);
-                else if (e.KeyChar == 27) Parent.Dispose();
+                else if (e.KeyChar == (char)Keys.Escape) Parent.Dispose();
             }
             catch
             {
