@@ -277,7 +277,7 @@ namespace MitsubishiSerial
                         var from = controlDictionary["txbFrom" + key + number].Text;
                         var count = controlDictionary["txbTo" + key + number].Text;
 
-                        if (!ushort.TryParse(count, out var tmp))
+                        if (!ushort.TryParse(count, out var countValue))
                         {
                             MessageBox.Show("Error in Read Block Setting - " + key + ". The Count value must is a number.",
                                 "ATSCADA", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -286,21 +286,21 @@ namespace MitsubishiSerial
 
                         if (key == "X" || key == "Y")
                         {
-                            if (!ushort.TryParse(from, out var from1))
+                            if (!ushort.TryParse(from, out var fromValue))
                             {
                                 MessageBox.Show("Error in Read Block Setting - " + key + @" Device. The From value must be a number.",
                                     "ATSCADA", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                 return;
                             }
 
-                            if (from1 % 10 > 7)
+                            if (fromValue % 10 > 7)
                             {
                                 MessageBox.Show("Error in Read Block Setting - " + key + @" Device. The From value was not in correct format.",
                                     "ATSCADA", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                 return;
                             }
 
-                            if (tmp > 2016)
+                            if (countValue > 2016)
                             {
                                 MessageBox.Show(@"Maximum read block bit count is 2016.",
                                     "ATSCADA", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -309,7 +309,7 @@ namespace MitsubishiSerial
                         }
                         else
                         {
-                            if (!ushort.TryParse(from, out var from1))
+                            if (!ushort.TryParse(from, out _))
                             {
                                 MessageBox.Show("Error in Read Block Setting - " + key + @" Device. The From value must be a number.",
                                     "ATSCADA", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -318,7 +318,7 @@ namespace MitsubishiSerial
 
                             if (key == "D")
                             {
-                                if (tmp > 126)
+                                if (countValue > 126)
                                 {
                                     MessageBox.Show(@"Maximum read block word count is 126.",
                                         "ATSCADA", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -326,7 +326,7 @@ namespace MitsubishiSerial
                                 }
                             }
 
-                            if (tmp > 2016)
+                            if (countValue > 2016)
                             {
                                 MessageBox.Show(@"Maximum read block bit count is 2016.",
                                     "ATSCADA", MessageBoxButtons.OK, MessageBoxIcon.Warning);
