@@ -163,7 +163,7 @@ namespace MitsubishiSerial
         private TextBox txbReadRate;
 
         /// <summary>
-        /// Required designer.
+        /// Required designer variable.
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
